@@ -209,7 +209,7 @@ namespace NumberConverter
 					tb_oct.ResetText();
 					tb_oct.Text += oct_result;
 				}
-				catch (FormatException)
+				catch (Exception ex) when (ex is FormatException || ex is ArgumentException)
 				{
 					MessageBox.Show("Decimal box contains wrong charaters." + Environment.NewLine + "Here, you can only use digits from 0 (zero) to nine (9).", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					ClearAll();
@@ -269,7 +269,7 @@ namespace NumberConverter
 					tb_oct.ResetText();
 					tb_oct.Text += oct_result;
 				}
-				catch (FormatException)
+				catch (Exception ex) when (ex is FormatException || ex is ArgumentException)
 				{
 					MessageBox.Show("Binary box contains wrong charaters." + Environment.NewLine + "Here, you can only use zero (0) and one (1).", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					ClearAll();
@@ -300,7 +300,7 @@ namespace NumberConverter
 					tb_bin.ResetText();
 					tb_bin.Text += bin_result;
 				}
-				catch (FormatException)
+				catch (Exception ex) when (ex is FormatException || ex is ArgumentException)
 				{
 					MessageBox.Show("Octal box contains wrong charaters." + Environment.NewLine + "Here, you can only digits from zero (0) to seven (7) in adequate sequence.", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					ClearAll();

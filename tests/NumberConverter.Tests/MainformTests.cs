@@ -55,8 +55,14 @@ namespace NumberConverter.Tests
 				}
 			};
 			timer.Start();
-			((Button)form.Controls["ok_btn"]).PerformClick();
-			timer.Dispose();
+			try
+			{
+				((Button)form.Controls["ok_btn"]).PerformClick();
+			}
+			finally
+			{
+				timer.Dispose();
+			}
 			return message;
 		}
 
@@ -131,6 +137,10 @@ namespace NumberConverter.Tests
 		[InlineData("hex", "G1", "Error!|Hexadecimal box contains wrong charaters.")]
 		[InlineData("bin", "102", "Error!|Binary box contains wrong charaters.")]
 		[InlineData("oct", "78", "Error!|Octal box contains wrong charaters.")]
+		[InlineData("dec", "", "Warning!|Decimal box contains wrong charaters.")]
+		[InlineData("bin", "", "Error!|Binary box contains wrong charaters.")]
+		[InlineData("oct", "", "Error!|Octal box contains wrong charaters.")]
+		[InlineData("bin", "-101", "Error!|Binary box contains wrong charaters.")]
 		[InlineData("dec", "3000000000", "Warning!|Number too big!")]
 		[InlineData("hex", "123456789", "Error!|Number too big!")]
 		[InlineData("bin", "111111111111111111111111111111111", "Error!|Number too big!")]
