@@ -195,10 +195,8 @@ namespace NumberConverter
 				try
 				{
 					dec_input = tb_dec.Text;
-					var testvalue = Convert.ToUInt64(dec_input, 10);
-					var test2value = string.Format("{0:X2}", testvalue);
-					var dec_bigint = Convert.ToInt32(dec_input, 10);
-					dec_value = dec_bigint;
+					Convert.ToUInt64(dec_input, 10);
+					dec_value = Convert.ToInt32(dec_input, 10);
 					dec_result = dec_value.ToString("X");
 					tb_hex.ResetText();
 					tb_hex.Text += dec_result;
@@ -228,7 +226,7 @@ namespace NumberConverter
 				try
 				{
 					hex_input = tb_hex.Text;
-					dec_value = int.Parse(tb_hex.Text, System.Globalization.NumberStyles.HexNumber);
+					dec_value = int.Parse(hex_input, System.Globalization.NumberStyles.HexNumber);
 					tb_dec.ResetText();
 					tb_dec.Text += dec_value;
 					bin_result = Convert.ToString(dec_value, 2);
@@ -257,12 +255,11 @@ namespace NumberConverter
 				try
 				{
 					bin_input = tb_bin.Text;
-					var bintestvalue = Convert.ToUInt64(bin_input, 2);
-					var testresult = string.Format("{0:X2}", bintestvalue);
+					var unsigned_value = Convert.ToUInt64(bin_input, 2);
+					hex_result = string.Format("{0:X2}", unsigned_value);
 					tb_hex.ResetText();
-					tb_hex.Text += testresult;
-					var bin_bigint = Convert.ToInt32(bin_input, 2);
-					dec_value = bin_bigint;
+					tb_hex.Text += hex_result;
+					dec_value = Convert.ToInt32(bin_input, 2);
 					tb_dec.ResetText();
 					tb_dec.Text += dec_value;
 					oct_result = Convert.ToString(dec_value, 8);
@@ -288,12 +285,11 @@ namespace NumberConverter
 				try
 				{
 					oct_input = tb_oct.Text;
-					var octtestvalue = Convert.ToUInt64(oct_input, 8);
-					var testresult = string.Format("{0:X2}", octtestvalue);
+					var unsigned_value = Convert.ToUInt64(oct_input, 8);
+					hex_result = string.Format("{0:X2}", unsigned_value);
 					tb_hex.ResetText();
-					tb_hex.Text += testresult;
-					int oct_bigint = Convert.ToInt32(oct_input, 8);
-					dec_value = oct_bigint;
+					tb_hex.Text += hex_result;
+					dec_value = Convert.ToInt32(oct_input, 8);
 					tb_dec.ResetText();
 					tb_dec.Text += dec_value;
 					bin_result = Convert.ToString(dec_value, 2);
